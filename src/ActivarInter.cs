@@ -1,0 +1,23 @@
+using System;
+using UnityEngine;
+
+/// <summary>
+/// Has only empty hooks, so attaching it changes nothing at runtime.
+/// </summary>
+[Serializable]
+public class ActivarInter : MonoBehaviour
+{
+	public void Start()
+	{
+		
+	}
+
+	public void Update()
+	{
+		
+	}
+
+	public void Main()
+	{
+	}
+}

@@ -1,0 +1,44 @@
+using System;
+using UnityEngine;
+
+/// <summary>
+/// Swaps the equipped item: the previous Equipo1 goes back to the start position and the entering
+/// collider takes its place.
+/// </summary>
+[Serializable]
+public class ColisEqui : MonoBehaviour
+{
+	public void Start()
+	{
+		
+	}
+
+	public void Update()
+	{
+		
+	}
+
+	public void OnTriggerStay(Collider Col)
+	{
+		// Throws if Equipo1 is null, so this must only run while an item is equipped.
+		if (Col.name != INICIO.Equipo1.name)
+		{
+			Vector3 position = INICIO.Equipo1.transform.position;
+			position.x = INICIO.PosIniX;
+			Vector3 vector2;
+			INICIO.Equipo1.transform.position = (vector2 = position);
+			Vector3 position2 = INICIO.Equipo1.transform.position;
+			position2.y = INICIO.PosIniY;
+			INICIO.Equipo1.transform.position = (vector2 = position2);
+			INICIO.Equipo1 = Col.gameObject;
+		}
+	}
+
+	public void OnTriggerExit(Collider Col)
+	{
+	}
+
+	public void Main()
+	{
+	}
+}

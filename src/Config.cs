@@ -1,0 +1,36 @@
+using System;
+using UnityEngine;
+using Boo;
+using UnityScript;
+using UnityEngine.Events;
+using UnityScript.Lang;
+using Boo.Lang.Runtime;
+using UnityEngine.Assertions;
+using static UnityEngine.ScriptableObject;
+
+[Serializable]
+public class Config : MonoBehaviour
+{
+	public GameObject Confg;
+	public void Start ()
+	{
+	}
+	
+	/// <summary>
+	/// Mirrors INICIO.Opt every frame, so anything else toggling Confg gets overwritten on the next
+	/// Update.
+	/// </summary>
+	public void Update ()
+	{
+		bool _boo0 = true;
+		if ( INICIO.Opt == _boo0 )
+		{
+			Confg.SetActive(true);
+		}
+		// Exactly one of the two branches runs, since Opt is a bool.
+		if ( !INICIO.Opt )
+		{
+			Confg.SetActive(false);
+		}
+	}
+}

@@ -1,0 +1,100 @@
+using System;
+using UnityEngine;
+using Boo;
+using UnityScript;
+using UnityEngine.Events;
+using UnityScript.Lang;
+using Boo.Lang.Runtime;
+using UnityEngine.Assertions;
+using static UnityEngine.ScriptableObject;
+
+[Serializable]
+public class Contacto : MonoBehaviour
+{
+	public void Start ()
+	{
+	}
+	
+	/// <summary>
+	/// Reapplies the trigger height every frame from INICIO.BAJA; x and z of the center are kept
+	/// because only the y of a copied vector is changed.
+	/// </summary>
+	public void Update ()
+	{
+		bool _boo0 = true;
+		float _boo1;
+		UnityEngine.Vector3 _boo2;
+		float _boo3;
+		UnityEngine.Vector3 _boo5;
+		if ( INICIO.BAJA == _boo0 )
+		{
+			// 9.3 local units is the center y while BAJA is set, against 0.33 otherwise.
+			_boo1 = 9.3f;
+			_boo2 = ( (BoxCollider)GetComponent(typeof( BoxCollider)) ).center ;
+			_boo2.y = _boo1;
+			( (BoxCollider)GetComponent(typeof( BoxCollider)) ).center = _boo2;
+		}
+		if ( INICIO.BAJA == false )
+		{
+			_boo3 = 0.33f;
+			_boo5 = ( (BoxCollider)GetComponent(typeof( BoxCollider)) ).center ;
+			_boo5.y = _boo3;
+			( (BoxCollider)GetComponent(typeof( BoxCollider)) ).center = _boo5;
+		}
+	}
+	
+	/// <summary>
+	/// Any collider except the one named "Player" counts as ground contact.
+	/// </summary>
+	public virtual void OnTriggerStay ( Collider other  )
+	{
+		if ( ( (UnityEngine.Object)other).name != "Player" )
+		{
+			INICIO.CONTACTO = true;
+		}
+	}
+	
+	/// <summary>
+	/// Clears CONTACTO when any collider leaves, even if another is still touching.
+	/// </summary>
+	public virtual void OnTriggerExit ( Collider other  )
+	{
+		INICIO.CONTACTO = false;
+	}
+	
+	/// <summary>
+	/// Order matters: a fall with Caida sets Stress to 0; Caida2 then subtracts 1 from whatever
+	/// value remains and clears itself, so it takes effect once per fall.
+	/// </summary>
+	public virtual void OnTriggerEnter ( Collider other  )
+	{
+		bool _boo0 = true;
+		if ( ( (UnityEngine.Object)other).name != "Player" )
+		{
+			if ( INICIO.Caida == _boo0 )
+			{
+				INICIO.Stress = 0;
+				INICIO.LeeStress = true;
+			}
+			if ( INICIO.Caida2 == _boo0 )
+			{
+				INICIO.Stress -= 1;
+				INICIO.LeeStress = true;
+				INICIO.Caida2 = false;
+			}
+			// Jump only marks Tocados; the landing sound uses that flag below in the same call.
+			if ( INICIO.Jump == _boo0 )
+			{
+				INICIO.Tocados = true;
+			}
+			// While the sound is playing, Tocados stays true, so the next non-Player contact after
+			// the clip ends plays it and clears BAJA.
+			if ( INICIO.Tocados == _boo0 && ( (AudioSource)GetComponent(typeof( AudioSource)) ).isPlaying == false )
+			{
+				INICIO.BAJA = false;
+				INICIO.Tocados = false;
+				( (AudioSource)GetComponent(typeof( AudioSource)) ).Play();
+			}
+		}
+	}
+}

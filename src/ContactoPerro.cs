@@ -1,0 +1,32 @@
+using System;
+using UnityEngine;
+using Boo;
+using UnityScript;
+using UnityEngine.Events;
+using UnityScript.Lang;
+using Boo.Lang.Runtime;
+using UnityEngine.Assertions;
+using static UnityEngine.ScriptableObject;
+
+[Serializable]
+public class ContactoPerro : MonoBehaviour
+{
+	public void Start ()
+	{
+	}
+	
+	public void Update ()
+	{
+	}
+	
+	/// <summary>
+	/// INTER[48] is set to 1 while CABLEX overlaps and INTER[42] is 0; nothing here resets it.
+	/// </summary>
+	public virtual void OnTriggerStay ( Collider other  )
+	{
+		if ( ( (UnityEngine.Object)other).name == "CABLEX" && INICIO.INTER[42] == 0 )
+		{
+			INICIO.INTER[48] = 1;
+		}
+	}
+}

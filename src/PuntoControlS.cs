@@ -243,9 +243,9 @@ public class PuntoControlS : MonoBehaviour {
                 INICIO.RotTemp.y = float.Parse(y[57]);
                 INICIO.RotTemp.z = float.Parse(y[58]);
 				
-				// INTER[i] is read from line i + 59. The loop bound of 99 covers INTER[0..98],
-				// that is lines 59–157.
-				for (int i = 0; i < 99; i++)
+				// INTER[i] is read from line i + 59. The loop bound of 100 covers INTER[0..99],
+				// that is lines 59–158.
+				for (int i = 0; i < 100; i++)
 				INICIO.INTER[i] = int.Parse(y[i + 59]);
 				
                 // The saved level is started from line 159 only when ACTUALIZAR is false. Because

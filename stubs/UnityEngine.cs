@@ -101,7 +101,6 @@ namespace UnityEngine
 		public override string name
 		{
 			get { return this.gameObject.name; }
-			set { this.gameObject.name = value; }
 		}
 
 		public Component GetComponent(Type type)

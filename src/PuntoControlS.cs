@@ -327,11 +327,13 @@ public class PuntoControlS : MonoBehaviour {
 
 
 
-                // When INICIO.Opt is set, the method returns after applying the settings and
-                // resolution. Carg is not set, and INICIO.Cargar stays true, so Update calls Load
-                // again on the next frame and starts the level again if ACTUALIZAR is false.
+                // When INICIO.Opt is set, the method clears the request and returns after applying
+                // the settings and resolution. Carg is not set.
                 if (INICIO.Opt == Up)
+                {
+                    INICIO.Cargar = false;
                     return;
+                }
                 else
                 {
 

@@ -157,14 +157,14 @@ public class PuntoControlSTests
 	}
 
 	[Fact]
-	public void LoadWithOptLeavesCargarSet()
+	public void LoadWithOptClearsCargar()
 	{
 		Salvar();
 		INICIO.Opt = true;
 
 		Cargar();
 
-		Assert.True(INICIO.Cargar);
+		Assert.False(INICIO.Cargar);
 		Assert.False(PuntoControlS.Carg);
 	}
 }

@@ -41,7 +41,7 @@ public class Colis : MonoBehaviour
 				INICIO.Equipo1 = Col.gameObject;
 			}
 		}
-		else if (Col.name != INICIO.Equipo1.name)
+		else if (Col.tag == "Objeto" && base.gameObject.name == "Equipo1" && Col.name != INICIO.Equipo1.name)
 		{
 			INICIO.Equipo1 = Col.gameObject;
 			Vector3 position = Col.transform.position;

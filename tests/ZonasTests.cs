@@ -26,10 +26,13 @@ public class ZonasTests
 		Colis trash = Escena.Nuevo<Colis>("Trash");
 		SpriteRenderer sprite = trash.gameObject.AddComponent<SpriteRenderer>();
 		Collider objeto = Escena.Nuevo<Collider>("Trapo", "Objeto");
+		GameObject equipado = new GameObject("Polvora");
+		INICIO.Equipo1 = equipado;
 
 		trash.gameObject.SendMessage("OnTriggerStay", objeto);
 		Assert.True(sprite.enabled);
 		Assert.True(INICIO.Eliminar);
+		Assert.Same(equipado, INICIO.Equipo1);
 
 		trash.gameObject.SendMessage("OnTriggerExit", objeto);
 		Assert.False(sprite.enabled);
@@ -48,6 +51,7 @@ public class ZonasTests
 		suma1.gameObject.SendMessage("OnTriggerStay", a);
 		suma2.gameObject.SendMessage("OnTriggerStay", b);
 		equipo1.gameObject.SendMessage("OnTriggerStay", a);
+		equipo1.gameObject.SendMessage("OnTriggerStay", Escena.Nuevo<Collider>("Player"));
 		Assert.Same(a.gameObject, INICIO.Suma1);
 		Assert.Same(b.gameObject, INICIO.Suma2);
 		Assert.Same(a.gameObject, INICIO.Equipo1);

@@ -20,8 +20,7 @@ public class ColisEqui : MonoBehaviour
 
 	public void OnTriggerStay(Collider Col)
 	{
-		// Throws if Equipo1 is null, so this must only run while an item is equipped.
-		if (Col.name != INICIO.Equipo1.name)
+		if (INICIO.Equipo1 != null && Col.tag == "Objeto" && Col.name != INICIO.Equipo1.name)
 		{
 			Vector3 position = INICIO.Equipo1.transform.position;
 			position.x = INICIO.PosIniX;

@@ -69,13 +69,18 @@ public class ZonasTests
 	{
 		INICIO.PosIniX = 1;
 		INICIO.PosIniY = 2;
+		GameObject zona = Escena.Nuevo<ColisEqui>("Equipo").gameObject;
+		Collider nuevo = Escena.Nuevo<Collider>("Polvora", "Objeto");
+		zona.SendMessage("OnTriggerStay", nuevo);
+		Assert.Null(INICIO.Equipo1);
+
 		GameObject viejo = new GameObject("Trapo");
 		viejo.transform.position = new Vector3 { x = 5, y = 6, z = 7 };
 		INICIO.Equipo1 = viejo;
-		Collider nuevo = Escena.Nuevo<Collider>("Polvora");
+		zona.SendMessage("OnTriggerStay", Escena.Nuevo<Collider>("Player"));
+		Assert.Same(viejo, INICIO.Equipo1);
 
-		Escena.Nuevo<ColisEqui>("Equipo").gameObject.SendMessage("OnTriggerStay", nuevo);
-
+		zona.SendMessage("OnTriggerStay", nuevo);
 		Assert.Equal(new Vector3 { x = 1, y = 2, z = 7 }, viejo.transform.position);
 		Assert.Same(nuevo.gameObject, INICIO.Equipo1);
 	}

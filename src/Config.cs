@@ -1,12 +1,5 @@
 using System;
 using UnityEngine;
-using Boo;
-using UnityScript;
-using UnityEngine.Events;
-using UnityScript.Lang;
-using Boo.Lang.Runtime;
-using UnityEngine.Assertions;
-using static UnityEngine.ScriptableObject;
 
 [Serializable]
 public class Config : MonoBehaviour

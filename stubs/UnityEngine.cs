@@ -113,10 +113,6 @@ namespace UnityEngine
 	{
 	}
 
-	public class ScriptableObject : Object
-	{
-	}
-
 	public class Transform : Component
 	{
 		public Vector3 position { get; set; }
@@ -237,12 +233,4 @@ namespace UnityEngine
 			Screen.fullScreen = fullscreen;
 		}
 	}
-}
-
-namespace UnityEngine.Events
-{
-}
-
-namespace UnityEngine.Assertions
-{
 }

@@ -46,12 +46,10 @@ public class Colis : MonoBehaviour
 			INICIO.Equipo1 = Col.gameObject;
 			Vector3 position = Col.transform.position;
 			position.x = INICIO.PosIniX;
-			Vector3 vector2;
-			Col.transform.position = (vector2 = position);
+			Col.transform.position = position;
 			Vector3 position2 = Col.transform.position;
 			position2.y = INICIO.PosIniY;
-			Vector3 vector3;
-			Col.transform.position = (vector3 = position2);
+			Col.transform.position = position2;
 		}
 	}
 

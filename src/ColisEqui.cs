@@ -24,11 +24,10 @@ public class ColisEqui : MonoBehaviour
 		{
 			Vector3 position = INICIO.Equipo1.transform.position;
 			position.x = INICIO.PosIniX;
-			Vector3 vector2;
-			INICIO.Equipo1.transform.position = (vector2 = position);
+			INICIO.Equipo1.transform.position = position;
 			Vector3 position2 = INICIO.Equipo1.transform.position;
 			position2.y = INICIO.PosIniY;
-			INICIO.Equipo1.transform.position = (vector2 = position2);
+			INICIO.Equipo1.transform.position = position2;
 			INICIO.Equipo1 = Col.gameObject;
 		}
 	}

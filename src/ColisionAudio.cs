@@ -14,9 +14,8 @@ public class ColisionAudio : MonoBehaviour
 
 	public void OnCollisionEnter()
 	{
-		bool isPlaying = true;
 		// Skips while a clip is playing, so repeated hits do not restart the sound.
-		if (((AudioSource)base.GetComponent(typeof(AudioSource))).isPlaying == isPlaying)
+		if (((AudioSource)base.GetComponent(typeof(AudioSource))).isPlaying)
 		{
 			return;
 		}

@@ -42,7 +42,6 @@ public class Colisionado : MonoBehaviour
 	/// </summary>
 	public virtual void OnTriggerStay ( Collider other  )
 	{
-		bool _boo0 = true;
 		// Assigned before the tag check so colisi always reflects the current contact, even a
 		// blocked one.
 		colisi = ( (Component)other).gameObject ;
@@ -53,9 +52,8 @@ public class Colisionado : MonoBehaviour
 			NoCoge = true;
 			return ;
 		}
-		// Compares against the true local, the same as testing NoCoge; while latched, listed names
-		// are ignored.
-		if ( NoCoge == _boo0 )
+		// While latched, listed names are ignored.
+		if ( NoCoge )
 		{
 			return ;
 		}

@@ -15,8 +15,7 @@ public class Config : MonoBehaviour
 	/// </summary>
 	public void Update ()
 	{
-		bool _boo0 = true;
-		if ( INICIO.Opt == _boo0 )
+		if ( INICIO.Opt )
 		{
 			Confg.SetActive(true);
 		}

@@ -14,25 +14,18 @@ public class Contacto : MonoBehaviour
 	/// </summary>
 	public void Update ()
 	{
-		bool _boo0 = true;
-		float _boo1;
-		UnityEngine.Vector3 _boo2;
-		float _boo3;
-		UnityEngine.Vector3 _boo5;
-		if ( INICIO.BAJA == _boo0 )
+		if ( INICIO.BAJA )
 		{
 			// 9.3 local units is the center y while BAJA is set, against 0.33 otherwise.
-			_boo1 = 9.3f;
-			_boo2 = ( (BoxCollider)GetComponent(typeof( BoxCollider)) ).center ;
-			_boo2.y = _boo1;
-			( (BoxCollider)GetComponent(typeof( BoxCollider)) ).center = _boo2;
+			Vector3 center = ( (BoxCollider)GetComponent(typeof( BoxCollider)) ).center ;
+			center.y = 9.3f;
+			( (BoxCollider)GetComponent(typeof( BoxCollider)) ).center = center;
 		}
 		if ( INICIO.BAJA == false )
 		{
-			_boo3 = 0.33f;
-			_boo5 = ( (BoxCollider)GetComponent(typeof( BoxCollider)) ).center ;
-			_boo5.y = _boo3;
-			( (BoxCollider)GetComponent(typeof( BoxCollider)) ).center = _boo5;
+			Vector3 center = ( (BoxCollider)GetComponent(typeof( BoxCollider)) ).center ;
+			center.y = 0.33f;
+			( (BoxCollider)GetComponent(typeof( BoxCollider)) ).center = center;
 		}
 	}
 	
@@ -61,28 +54,27 @@ public class Contacto : MonoBehaviour
 	/// </summary>
 	public virtual void OnTriggerEnter ( Collider other  )
 	{
-		bool _boo0 = true;
 		if ( ( (UnityEngine.Object)other).name != "Player" )
 		{
-			if ( INICIO.Caida == _boo0 )
+			if ( INICIO.Caida )
 			{
 				INICIO.Stress = 0;
 				INICIO.LeeStress = true;
 			}
-			if ( INICIO.Caida2 == _boo0 )
+			if ( INICIO.Caida2 )
 			{
 				INICIO.Stress -= 1;
 				INICIO.LeeStress = true;
 				INICIO.Caida2 = false;
 			}
 			// Jump only marks Tocados; the landing sound uses that flag below in the same call.
-			if ( INICIO.Jump == _boo0 )
+			if ( INICIO.Jump )
 			{
 				INICIO.Tocados = true;
 			}
 			// While the sound is playing, Tocados stays true, so the next non-Player contact after
 			// the clip ends plays it and clears BAJA.
-			if ( INICIO.Tocados == _boo0 && ( (AudioSource)GetComponent(typeof( AudioSource)) ).isPlaying == false )
+			if ( INICIO.Tocados && ( (AudioSource)GetComponent(typeof( AudioSource)) ).isPlaying == false )
 			{
 				INICIO.BAJA = false;
 				INICIO.Tocados = false;

@@ -15,8 +15,7 @@ public class Continuar : MonoBehaviour
 	/// </summary>
 	public void Update ()
 	{
-		bool _boo0 = true;
-		if ( INICIO.Cont == _boo0 )
+		if ( INICIO.Cont )
 		{
 			Conti.SetActive(true);
 		}

@@ -40,15 +40,12 @@ public class PuntoControlS : MonoBehaviour {
     void Update()
     {
 
-        // Local true used for the comparisons below.
-        bool Up = true;
-
         // Save runs before Load in the same frame, so if both flags are set, the new file is
         // written first and then read back.
-        if (INICIO.Salvar == Up)
+        if (INICIO.Salvar)
             Save(); 
 
-        if (INICIO.Cargar == Up)
+        if (INICIO.Cargar)
             Load();
         
      }
@@ -161,7 +158,6 @@ public class PuntoControlS : MonoBehaviour {
     public void Load()
     {
 
-        bool Up = true;
         // Only the directory is checked. If the directory exists but the file does not,
         // ReadAllLines throws, and INICIO.Cargar stays set.
         if (!Directory.Exists(Ruta))
@@ -187,7 +183,7 @@ public class PuntoControlS : MonoBehaviour {
 			
 			 // First-load path: only the Cont (line 163) and ACTUALIZAR (line 178) values are
 			 // taken, and the inventory and scene stay as they are.
-			 if (INICIO.FirstLoad == Up)
+			 if (INICIO.FirstLoad)
 			{
 			   
 			    INICIO.Cargar = false;
@@ -329,7 +325,7 @@ public class PuntoControlS : MonoBehaviour {
 
                 // When INICIO.Opt is set, the method clears the request and returns after applying
                 // the settings and resolution. Carg is not set.
-                if (INICIO.Opt == Up)
+                if (INICIO.Opt)
                 {
                     INICIO.Cargar = false;
                     return;

@@ -20,7 +20,7 @@ public class ColisionAudio : MonoBehaviour
 			return;
 		}
 		((AudioSource)base.GetComponent(typeof(AudioSource))).Play();
-		((AudioSource)base.GetComponent(typeof(AudioSource))).pitch = global::UnityEngine.Random.Range(0.7f, 0.99f);
+		((AudioSource)base.GetComponent(typeof(AudioSource))).pitch = UnityEngine.Random.Range(0.7f, 0.99f);
 	}
 
 	public void Main()

@@ -44,7 +44,7 @@ public class Colisionado : MonoBehaviour
 	{
 		// Assigned before the tag check so colisi always reflects the current contact, even a
 		// blocked one.
-		colisi = ( (Component)other).gameObject ;
+		colisi = other.gameObject ;
 		// The tag check comes before the name checks, so a "NOVer" object blocks pickup even when
 		// its name is in the list below.
 		if ( colisi.tag == "NOVer" )

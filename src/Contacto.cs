@@ -34,7 +34,7 @@ public class Contacto : MonoBehaviour
 	/// </summary>
 	public virtual void OnTriggerStay ( Collider other  )
 	{
-		if ( ( (UnityEngine.Object)other).name != "Player" )
+		if ( other.name != "Player" )
 		{
 			INICIO.CONTACTO = true;
 		}
@@ -54,7 +54,7 @@ public class Contacto : MonoBehaviour
 	/// </summary>
 	public virtual void OnTriggerEnter ( Collider other  )
 	{
-		if ( ( (UnityEngine.Object)other).name != "Player" )
+		if ( other.name != "Player" )
 		{
 			if ( INICIO.Caida )
 			{

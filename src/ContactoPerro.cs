@@ -17,7 +17,7 @@ public class ContactoPerro : MonoBehaviour
 	/// </summary>
 	public virtual void OnTriggerStay ( Collider other  )
 	{
-		if ( ( (UnityEngine.Object)other).name == "CABLEX" && INICIO.INTER[42] == 0 )
+		if ( other.name == "CABLEX" && INICIO.INTER[42] == 0 )
 		{
 			INICIO.INTER[48] = 1;
 		}

@@ -287,7 +287,7 @@ public class PuntoControlS : MonoBehaviour {
                 INICIO.Azufre = int.Parse(y[184]);
                 INICIO.Tubo = int.Parse(y[185]);
                 // Sens is the only setting kept as a full float and not truncated.
-                INICIO.Sens = (float) float.Parse(y[186]);
+                INICIO.Sens = float.Parse(y[186]);
                 INICIO.Dinamita = int.Parse(y[187]);
                 INICIO.Bomba = int.Parse(y[188]);
                 // Line 189 holds the saved Danger value, but it is not read. Danger always

@@ -24,10 +24,10 @@ public class Seguir : MonoBehaviour
 		Vector3 position = base.transform.position;
 		position.x = x;
 		base.transform.position = position;
-		float single1 = this.target.transform.position.z;
+		float z = this.target.transform.position.z;
 		// Reads the position again because the x write above changed it.
 		position = base.transform.position;
-		position.z = single1;
+		position.z = z;
 		base.transform.position = position;
 	}
 }

@@ -1,7 +1,7 @@
 // A plain stand-in for the Unity engine, not Unity itself. It holds only the engine members that the
 // scripts in src/ call, plus the host's part that the example and tests use to drive the scripts the
 // way Unity does: AddComponent, SendMessage (Start, Update, OnTrigger*/OnCollision* messages) and
-// the values the engine would show (Animator.GetInteger, AudioSource.Stop, Screen's size).
+// the values the engine would show (Animator.GetInteger, Screen's size).
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -166,14 +166,6 @@ namespace UnityEngine
 		public void Play()
 		{
 			this.isPlaying = true;
-		}
-
-		/// <summary>
-		/// The clip's end, or a stop.
-		/// </summary>
-		public void Stop()
-		{
-			this.isPlaying = false;
 		}
 	}
 
